@@ -4,132 +4,6 @@ namespace InvoiceAID
 {
 	public partial class Form2 : System.Windows.Forms.Form
 	{
-		[System.Runtime.CompilerServices.AccessedThroughProperty("设置所选行的自定义内容ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _设置所选行的自定义内容ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("GroupBoxItemset")]
-		private System.Windows.Forms.GroupBox _GroupBoxItemset;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("PictureBox9")]
-		private System.Windows.Forms.PictureBox _PictureBox9;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("PictureBox10")]
-		private System.Windows.Forms.PictureBox _PictureBox10;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ButtonItemset")]
-		private System.Windows.Forms.Button _ButtonItemset;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("TextItemset")]
-		private System.Windows.Forms.TextBox _TextItemset;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Button3")]
-		private System.Windows.Forms.Button _Button3;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("访问官网wwwtorsariacomToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _访问官网wwwtorsariacomToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Buttonwww")]
-		private System.Windows.Forms.Button _Buttonwww;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("添加文件ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _添加文件ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("复制所选发票ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _复制所选发票ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Button18")]
-		private System.Windows.Forms.Button _Button18;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Button20")]
-		private System.Windows.Forms.Button _Button20;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("DGV2")]
-		private System.Windows.Forms.DataGridView _DGV2;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("数据库维护ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _数据库维护ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Button21")]
-		private System.Windows.Forms.Button _Button21;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem4")]
-		private System.Windows.Forms.ToolStripSeparator _ToolStripMenuItem4;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("启用百度OCR识别ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _启用百度OCR识别ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripStatusLabel2")]
-		private System.Windows.Forms.ToolStripStatusLabel _ToolStripStatusLabel2;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("发票凑额ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _发票凑额ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("GroupCoue")]
-		private System.Windows.Forms.GroupBox _GroupCoue;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label32")]
-		private System.Windows.Forms.Label _Label32;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("PictureBox4")]
-		private System.Windows.Forms.PictureBox _PictureBox4;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("PictureBox7")]
-		private System.Windows.Forms.PictureBox _PictureBox7;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Button23")]
-		private System.Windows.Forms.Button _Button23;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("TextBox14")]
-		private System.Windows.Forms.TextBox _TextBox14;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Button24")]
-		private System.Windows.Forms.Button _Button24;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("TextBox15")]
-		private System.Windows.Forms.TextBox _TextBox15;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("Label34")]
-		private System.Windows.Forms.Label _Label34;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("RadioButton7")]
-		private System.Windows.Forms.RadioButton _RadioButton7;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("TextBox13")]
-		private System.Windows.Forms.TextBox _TextBox13;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("查重后处理ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _查重后处理ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("移除列表内重号的发票ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _移除列表内重号的发票ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("移除重号发票ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _移除重号发票ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("移除连号发票ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _移除连号发票ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("移除重号和连号发票ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _移除重号和连号发票ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem5")]
-		private System.Windows.Forms.ToolStripSeparator _ToolStripMenuItem5;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("删除列表内重号的发票源文件ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _删除列表内重号的发票源文件ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("删除重号发票源文件ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _删除重号发票源文件ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("删除连号发票源文件ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _删除连号发票源文件ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("删除重号和连号的发票源文件ToolStripMenuItem")]
-		private System.Windows.Forms.ToolStripMenuItem _删除重号和连号的发票源文件ToolStripMenuItem;
-
-		[System.Runtime.CompilerServices.AccessedThroughProperty("ToolStripMenuItem6")]
-		private System.Windows.Forms.ToolStripSeparator _ToolStripMenuItem6;
-
 		internal virtual System.Windows.Forms.ToolStripMenuItem 设置所选行的自定义内容ToolStripMenuItem
 		{
 			get
@@ -278,7 +152,7 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = Button3_Click_1;
+				System.EventHandler value2 = Button3_Click;
 				System.Windows.Forms.Button button = _Button3;
 				if (button != null)
 				{
