@@ -40,10 +40,11 @@ namespace InvoiceAID.Tests
             Form2 form = FormWithRows("a.pdf", "b.pdf", "c.pdf");
             form.DGV1.ClearSelection();
             form.DGV1.Rows[0].Selected = true;
+            form.DGV1.Rows[2].Selected = true;
             TestApp.Click(form, "ButtonDelete_Click");
-            Assert.Equal(new[] { "b", "c" }, Names(form));
+            Assert.Equal(new[] { "b" }, Names(form));
             Assert.Equal(1, TestApp.Cell(form, "colsn", 0));
-            Assert.Equal("文件名（1/2）", form.DGV1.Columns["colname"].HeaderText);
+            Assert.Equal("文件名（1/1）", form.DGV1.Columns["colname"].HeaderText);
             Assert.True(File.Exists(Path.Combine(TestApp.Dir, "a.pdf")));
 
             form.DGV1.Rows.Clear();
