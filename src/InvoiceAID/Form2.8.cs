@@ -70,8 +70,8 @@ public partial class Form2 : Form
 		}
 		if (RadioButton7.Checked)
 		{
-			// The designer's hint is no part of the pattern.
-			return PatternName(TextBox13.Text.Replace("(关键词与列标题对应)", ""), i, false);
+			// ExcludeBracket drops the "(...)" hint the box starts with.
+			return PatternName(ExcludeBracket(TextBox13.Text), i, false);
 		}
 		if (RadioButton18.Checked)
 		{

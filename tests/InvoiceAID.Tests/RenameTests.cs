@@ -49,10 +49,10 @@ namespace InvoiceAID.Tests
             Assert.Equal("012100220", TestApp.Cell(form, "colnewname", 1));
             Assert.Equal("2/2", form.ToolStripStatusLabel2.Text);
 
-            // Values are not searched again for keywords; '+' stays, bad characters go.
-            form.TextBox13.Text = "序号_卖方名称+自定义 (发票号码)";
+            // Values are not searched again for keywords; '+' stays, bad characters and "(...)" go.
+            form.TextBox13.Text = "序号_卖方名称+自定义_发票号码(关键词与列标题对应)";
             Rename(form);
-            Assert.Equal("001_开票人商店+ (1001).pdf,002_AB公司+报销 (1002).pdf", Files());
+            Assert.Equal("001_开票人商店+_1001.pdf,002_AB公司+报销_1002.pdf", Files());
         }
 
         [Fact]
