@@ -20,7 +20,7 @@ namespace InvoiceAID.Tests
 
         /// <summary>
         /// Writes the sec1 settings (name, value, ...), drops PNGs of the QR texts (a blank image
-        /// for null) and reads each row.
+        /// for null) and reads them with 读取发票信息.
         /// </summary>
         private static Form2 Read(string[] settings, params string[] qrtexts)
         {
@@ -40,10 +40,7 @@ namespace InvoiceAID.Tests
                 files[k] = TestApp.Dir + @"\" + k + ".png";
             }
             TestApp.Drop(form, files);
-            for (int i = 0; i < form.DGV1.Rows.Count; i++)
-            {
-                TestApp.Call(form, "ReadImageInvoice", i);
-            }
+            TestApp.Click(form, "Button19_Click");
             return form;
         }
 
@@ -93,7 +90,7 @@ namespace InvoiceAID.Tests
                 Module1.WriteStrINI("sec1", "SecretKey", "wrong", Module1.inifile);
                 form.DGV1.Rows.Clear();
                 TestApp.Drop(form, TestApp.Dir + @"\0.png");
-                TestApp.Call(form, "ReadImageInvoice", 0);
+                TestApp.Click(form, "Button19_Click");
                 Assert.Equal(new object[5], Row(form, 0, QrColumns));
             }
             finally
