@@ -628,6 +628,11 @@ public partial class Form2 : Form
 	/// </summary>
 	public void bindgridview(string strXH)
 	{
+		if (objDa == null)
+		{
+			objDa = new OleDbDataAdapter();
+			objDs = new DataSet();
+		}
 		OleDbConnection oleDbConnection = new OleDbConnection();
 		OleDbCommand oleDbCommand = new OleDbCommand();
 		string str = Environment.CurrentDirectory + "\\invo数据库.accdb";
