@@ -39,15 +39,14 @@ namespace InvoiceAID
 			LoadRecords();
 		}
 
-		/// <summary>Lists table xs with the columns of bindgridview's SELECT.</summary>
+		/// <summary>Lists table xs as Form2's bindgridview loads it.</summary>
 		private void LoadRecords()
 		{
-			DataTable table = new DataTable("xs");
-			using (OleDbDataAdapter adapter = new OleDbDataAdapter("Select num as 发票号码,code as 发票代码,onlymoney as 未税金额,allmoney as 价税合计,pdate as 发票日期,savedate as 保存日期,buyer as 购方名称,customize as 自定义内容,id as id,Colbcode as 购方税号,Colbadd as 购方地址,Colbbank as 购方银行,Colseller as 卖方名称,Colscode as 卖方税号,Colsadd as 卖方地址,Colsbank as 卖方银行,Colhead as 标题,Colserviceitem as 税收类别,Colitemname as 项目名称,Colnote as 备注,Coldrawer as 开票人,Coltaxnum as 税额,Coltax as 税率 From xs", ConnectionString))
-			{
-				adapter.Fill(table);
-			}
-			DGVxs.DataSource = table;
+			Form2 main = My.MyProject.Forms.Form2;
+			// bindgridview's Fill appends, so the rows loaded before are dropped first.
+			(main.DGV2.DataSource as DataTable)?.Clear();
+			main.bindgridview("");
+			DGVxs.DataSource = main.DGV2.DataSource;
 			DGVxs.Columns["id"].Visible = false;
 		}
 
