@@ -51,15 +51,8 @@ public partial class Form2 : Form
 			string format = Conversions.ToString(DGV1["colformat", i].Value).ToLower();
 			if (format == ".png" || format == ".jpg" || format == ".jpeg")
 			{
-				try
-				{
-					ReadImageInvoice(i);
-				}
-				catch (Exception ex)
-				{
-					ProjectData.SetProjectError(ex);
-					ProjectData.ClearProjectError();
-				}
+				// ReadImageInvoice leaves an unreadable image's row as it is.
+				ReadImageInvoice(i);
 				continue;
 			}
 			var fields = new Dictionary<string, string>();
