@@ -15,7 +15,18 @@ public partial class Form2 : Form
 		Load += Form2_Load;
 		// DisplayIndex changes made while the form is built or restored are not stored.
 		firstopenflag_Forindex = true;
+		// The designer's settings fire handlers that store its values in the INI: what the INI held
+		// before is put back, so that Form2_Load reads what the user stored.
+		byte[] ini = File.Exists(Module1.inifile) ? File.ReadAllBytes(Module1.inifile) : null;
 		InitializeComponent();
+		if (ini != null)
+		{
+			File.WriteAllBytes(Module1.inifile, ini);
+		}
+		else
+		{
+			File.Delete(Module1.inifile);
+		}
 		// Windows finds a column by its name in any case, Mono only by the exact name: the code
 		// names DGV1's columns in lower case.
 		foreach (DataGridViewColumn column in DGV1.Columns)

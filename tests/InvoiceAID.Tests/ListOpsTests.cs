@@ -131,7 +131,7 @@ namespace InvoiceAID.Tests
         [Fact]
         public void FilterSettingsArePutBackAtStart()
         {
-            Form2 form = TestApp.NewForm();
+            TestApp.NewIni();
             string ini = Module1.inifile;
             Module1.WriteStrINI("sec2", "filter0", "1", ini);
             Module1.WriteStrINI("sec2", "filter1", "5", ini);
@@ -139,8 +139,10 @@ namespace InvoiceAID.Tests
             Module1.WriteStrINI("sec2", "filter3", "-1", ini);
             Module1.WriteStrINI("sec2", "filtertext1", "00000010", ini);
             Module1.WriteStrINI("sec2", "filtertext3", "甲公司", ini);
+            Form2 form = TestApp.Start();
             TestApp.Call(form, "Form2_Load", form, EventArgs.Empty);
             Assert.True(form.RadioKeep.Checked);
+            Assert.Equal("1", Module1.GetStrFromINI("sec2", "filter0", "", ini));
             Assert.Equal(new[] { 5, 11, -1 }, new[] { form.ComboFilter1.SelectedIndex, form.ComboFilter2.SelectedIndex, form.ComboFilter3.SelectedIndex });
             Assert.Equal(new[] { "00000010", "", "甲公司" }, new[] { form.Textfilter1.Text, form.Textfilter2.Text, form.Textfilter3.Text });
         }

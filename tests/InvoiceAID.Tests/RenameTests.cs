@@ -109,19 +109,23 @@ namespace InvoiceAID.Tests
         [Fact]
         public void StoredChoiceIsPutBackAtStart()
         {
-            Form2 form = TestApp.NewForm();
+            TestApp.NewIni();
             Module1.WriteStrINI("sec2", "nameset1", "9", Module1.inifile);
             Module1.WriteStrINI("sec2", "nameset2", "3", Module1.inifile);
             Module1.WriteStrINI("sec2", "cusname", "发票号码-自定义", Module1.inifile);
+            Form2 form = TestApp.Start();
             TestApp.Call(form, "Form2_Load", form, EventArgs.Empty);
             Assert.True(form.RadioButton9.Checked);
             Assert.Equal(3, form.ComboBox4.SelectedIndex);
             Assert.Equal("发票号码-自定义", form.TextBox13.Text);
             Assert.Equal("9", Module1.GetStrFromINI("sec2", "nameset1", "", Module1.inifile));
+            Assert.Equal("3", Module1.GetStrFromINI("sec2", "nameset2", "", Module1.inifile));
+            Assert.Equal("发票号码-自定义", Module1.GetStrFromINI("sec2", "cusname", "", Module1.inifile));
 
-            form = TestApp.NewForm();
+            TestApp.NewIni();
             Module1.WriteStrINI("sec2", "nameset1", "7", Module1.inifile);
             Module1.WriteStrINI("sec2", "cusname", "序号_开票日期", Module1.inifile);
+            form = TestApp.Start();
             TestApp.Call(form, "Form2_Load", form, EventArgs.Empty);
             Assert.True(form.RadioButton7.Checked);
             Assert.Equal("序号_开票日期", form.TextBox13.Text);

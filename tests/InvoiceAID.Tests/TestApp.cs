@@ -23,9 +23,21 @@ namespace InvoiceAID.Tests
 
         public static Form2 NewForm()
         {
+            NewIni();
+            return Start();
+        }
+
+        /// <summary>A fresh folder for the INI file, which a test may write before Start.</summary>
+        public static void NewIni()
+        {
             Dir = Path.Combine(Path.GetTempPath(), "invoiceaid-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Dir);
             Module1.inifile = Path.Combine(Dir, "InvoiceAID.ini");
+        }
+
+        /// <summary>Builds Form2 through My.MyProject.Forms, as Program does.</summary>
+        public static Form2 Start()
+        {
             My.MyProject.Forms.Form2 = null;
             return My.MyProject.Forms.Form2;
         }
