@@ -123,12 +123,13 @@ public partial class Form2 : Form
 	/// <summary>
 	/// Strips every "(...)" pair by recursion, for example "A(b)C(d)": InStr is 1-based, so "(" is
 	/// at 2 and ")" at 4. Left(X, 1) is "A" and Right(X, 8 - 4) is "C(d)", giving "AC(d)". The next
-	/// call gives "AC". A string with only one of the two brackets comes back unchanged.
+	/// call gives "AC". ")" is looked for after the "(", so a string without a ")" after a "(" comes
+	/// back unchanged.
 	/// </summary>
 	private string ExcludeBracket(string X)
 	{
 		int num = Strings.InStr(X, "(");
-		int num2 = Strings.InStr(X, ")");
+		int num2 = Strings.InStr(checked (num + 1), X, ")");
 		if (num != 0 && num2 != 0)
 		{
 			// Keeps the text before "(" and after ")", so the bracket pair and everything between
@@ -691,7 +692,8 @@ public partial class Form2 : Form
 
 	/// <summary>
 	/// Saves every checked row of DGV1 into xs. A row is skipped when its colsearch is "重号" or
-	/// empty, or when its colnum is empty.
+	/// empty, or when its colnum is empty. A row that fails to save stops the saving, and its
+	/// number and the error are shown.
 	/// </summary>
 	private void Button18_Click(object sender, EventArgs e)
 	{
@@ -756,7 +758,10 @@ public partial class Form2 : Form
 				{
 					ProjectData.SetProjectError(ex);
 					Exception ex2 = ex;
+					objXSTable.Clear();
+					Interaction.MsgBox("发票" + Conversions.ToString(colnumval) + "保存失败：" + ex2.Message, MsgBoxStyle.OkOnly, null);
 					ProjectData.ClearProjectError();
+					return;
 				}
 				objXSTable.Clear();
 			}

@@ -53,6 +53,10 @@ namespace InvoiceAID.Tests
             form.TextBox13.Text = "序号_卖方名称+自定义_发票号码(关键词与列标题对应)";
             Rename(form);
             Assert.Equal("001_开票人商店+_1001.pdf,002_AB公司+报销_1002.pdf", Files());
+            // A ")" before the "(" stays, and the "(...)" after it goes.
+            form.TextBox13.Text = "发票号码)_(说明)";
+            Rename(form);
+            Assert.Equal("1001)_.pdf,1002)_.pdf", Files());
         }
 
         [Fact]
