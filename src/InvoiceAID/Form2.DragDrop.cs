@@ -9,10 +9,9 @@ namespace InvoiceAID
 {
     public partial class Form2 : System.Windows.Forms.Form
     {
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
         private void DataGridView1_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
         {
-            string s = "", ext;
+            string s = "", name;
             // Numbering continues from the rows already in the grid, so a second drop appends to
             // the list instead of restarting at 1. Each block below writes to row n right after
             // Rows.Add(), which relies on the new row landing at index n.
@@ -25,7 +24,7 @@ namespace InvoiceAID
                 // A missing or empty "readmode" entry leaves the default of 1, which lists no
                 // image files; only 2 or 3 turn image listing on. Val reads the leading number of
                 // the stored text, so "2abc" gives 2, and Round turns "2.6" into 3.
-                readmode = (System.Convert.ToInt32(Math.Round(Conversion.Val(Module1.GetStrFromINI("sec1", "readmode", "", Module1.inifile)))));
+                readmode = System.Convert.ToInt32(Math.Round(Conversion.Val(Module1.GetStrFromINI("sec1", "readmode", "", Module1.inifile))));
             }
 
             // The stored setting can only clear a checkbox here, never tick it, and only when the
@@ -55,15 +54,15 @@ namespace InvoiceAID
                     // A file matches when its last five characters, lower-cased, contain "pdf".
                     // For example, "A.PDF" gives "a.pdf" and matches. A path that is a folder
                     // fails File.Exists, so folders are left to the passes further down.
-                    if (File.Exists(Conversions.ToString(filepath)) & Strings.InStr(Strings.LCase(Strings.Right((string)Conversions.ToString(filepath), 5)), "pdf", CompareMethod.Binary) > 0)
+                    if (File.Exists(Conversions.ToString(filepath)) & Strings.InStr(Strings.LCase(Strings.Right(Conversions.ToString(filepath), 5)), "pdf", CompareMethod.Binary) > 0)
                     {
                         // Takes the bare name between the last "\" and the last ".". For
                         // "C:\inv\a1.pdf" the last "\" is at 7 and the last "." at 10, so Mid
                         // starts at 8 with length 10-7-1=2, giving "a1".
-                        ext = Strings.Mid((string)Conversions.ToString(filepath), (int)Strings.InStrRev((string)Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) + 1, (int)Strings.InStrRev((string)Conversions.ToString(filepath), ".", -1, CompareMethod.Binary) - Strings.InStrRev((string)Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) - 1);
+                        name = Strings.Mid(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(Conversions.ToString(filepath), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) - 1);
                         DGV1.Rows.Add();
                         DGV1["colsn", n].Value = n + 1;
-                        DGV1["colname", n].Value = ext;
+                        DGV1["colname", n].Value = name;
                         // Takes the text from the last "." to the end, so "C:\inv\a1.pdf" gives
                         // ".pdf" with its dot.
                         DGV1["colformat", n].Value = Strings.Mid(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), ".", -1, CompareMethod.Binary));
@@ -79,12 +78,12 @@ namespace InvoiceAID
             {
                 foreach (object filepath in (Array)e.Data.GetData(DataFormats.FileDrop))
                 {
-                    if (File.Exists(Conversions.ToString(filepath)) & Strings.InStr(Strings.LCase(Strings.Right((string)Conversions.ToString(filepath), 5)), "ofd", CompareMethod.Binary) > 0)
+                    if (File.Exists(Conversions.ToString(filepath)) & Strings.InStr(Strings.LCase(Strings.Right(Conversions.ToString(filepath), 5)), "ofd", CompareMethod.Binary) > 0)
                     {
-                        ext = Strings.Mid((string)Conversions.ToString(filepath), (int)Strings.InStrRev((string)Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) + 1, (int)Strings.InStrRev((string)Conversions.ToString(filepath), ".", -1, CompareMethod.Binary) - Strings.InStrRev((string)Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) - 1);
+                        name = Strings.Mid(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(Conversions.ToString(filepath), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) - 1);
                         DGV1.Rows.Add();
                         DGV1["colsn", n].Value = n + 1;
-                        DGV1["colname", n].Value = ext;
+                        DGV1["colname", n].Value = name;
                         DGV1["colformat", n].Value = Strings.Mid(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), ".", -1, CompareMethod.Binary));
                         DGV1["colpath", n].Value = Strings.Left(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary));
                         n = n + 1;
@@ -96,12 +95,12 @@ namespace InvoiceAID
             {
                 foreach (object filepath in (Array)e.Data.GetData(DataFormats.FileDrop))
                 {
-                    if (File.Exists(Conversions.ToString(filepath)) & Strings.InStr(Strings.LCase(Strings.Right((string)Conversions.ToString(filepath), 5)), "xml", CompareMethod.Binary) > 0)
+                    if (File.Exists(Conversions.ToString(filepath)) & Strings.InStr(Strings.LCase(Strings.Right(Conversions.ToString(filepath), 5)), "xml", CompareMethod.Binary) > 0)
                     {
-                        ext = Strings.Mid((string)Conversions.ToString(filepath), (int)Strings.InStrRev((string)Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) + 1, (int)Strings.InStrRev((string)Conversions.ToString(filepath), ".", -1, CompareMethod.Binary) - Strings.InStrRev((string)Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) - 1);
+                        name = Strings.Mid(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(Conversions.ToString(filepath), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) - 1);
                         DGV1.Rows.Add();
                         DGV1["colsn", n].Value = n + 1;
-                        DGV1["colname", n].Value = ext;
+                        DGV1["colname", n].Value = name;
                         DGV1["colformat", n].Value = Strings.Mid(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), ".", -1, CompareMethod.Binary));
                         DGV1["colpath", n].Value = Strings.Left(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary));
                         n = n + 1;
@@ -118,12 +117,12 @@ namespace InvoiceAID
                     {
                         // The test is made on the last five characters. That is enough to hold
                         // ".jpeg", the longest extension tested.
-                        if (Strings.InStr(Strings.LCase(Strings.Right((string)Conversions.ToString(filepath), 5)), "png", CompareMethod.Binary) > 0 | Strings.InStr(Strings.LCase(Strings.Right((string)Conversions.ToString(filepath), 5)), "jpeg", CompareMethod.Binary) > 0 | Strings.InStr(Strings.LCase(Strings.Right((string)Conversions.ToString(filepath), 5)), "jpg", CompareMethod.Binary) > 0 | Strings.InStr(Strings.LCase(Strings.Right((string)Conversions.ToString(filepath), 5)), "jpeg", CompareMethod.Binary) > 0)
+                        if (Strings.InStr(Strings.LCase(Strings.Right(Conversions.ToString(filepath), 5)), "png", CompareMethod.Binary) > 0 | Strings.InStr(Strings.LCase(Strings.Right(Conversions.ToString(filepath), 5)), "jpeg", CompareMethod.Binary) > 0 | Strings.InStr(Strings.LCase(Strings.Right(Conversions.ToString(filepath), 5)), "jpg", CompareMethod.Binary) > 0 | Strings.InStr(Strings.LCase(Strings.Right(Conversions.ToString(filepath), 5)), "jpeg", CompareMethod.Binary) > 0)
                         {
-                            ext = Strings.Mid((string)Conversions.ToString(filepath), (int)Strings.InStrRev((string)Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) + 1, (int)Strings.InStrRev((string)Conversions.ToString(filepath), ".", -1, CompareMethod.Binary) - Strings.InStrRev((string)Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) - 1);
+                            name = Strings.Mid(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(Conversions.ToString(filepath), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary) - 1);
                             DGV1.Rows.Add();
                             DGV1["colsn", n].Value = n + 1;
-                            DGV1["colname", n].Value = ext;
+                            DGV1["colname", n].Value = name;
                             DGV1["colformat", n].Value = Strings.Mid(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), ".", -1, CompareMethod.Binary));
                             DGV1["colpath", n].Value = Strings.Left(Conversions.ToString(filepath), Strings.InStrRev(Conversions.ToString(filepath), @"\", -1, CompareMethod.Binary));
                             n = n + 1;
@@ -151,7 +150,7 @@ namespace InvoiceAID
                             {
                                 DGV1.Rows.Add();
                                 DGV1["colsn", n].Value = n + 1;
-                                DGV1["colname", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), (int)(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) + 1), (int)(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) - 1));
+                                DGV1["colname", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) - 1);
                                 DGV1["colformat", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, CompareMethod.Binary));
                                 DGV1["colpath", n].Value = Strings.Left(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary));
                                 n = n + 1;
@@ -172,7 +171,7 @@ namespace InvoiceAID
                             {
                                 DGV1.Rows.Add();
                                 DGV1["colsn", n].Value = n + 1;
-                                DGV1["colname", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), (int)(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) + 1), (int)(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) - 1));
+                                DGV1["colname", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) - 1);
                                 DGV1["colformat", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, CompareMethod.Binary));
                                 DGV1["colpath", n].Value = Strings.Left(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary));
                                 n = n + 1;
@@ -193,7 +192,7 @@ namespace InvoiceAID
                             {
                                 DGV1.Rows.Add();
                                 DGV1["colsn", n].Value = n + 1;
-                                DGV1["colname", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), (int)(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) + 1), (int)(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) - 1));
+                                DGV1["colname", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary) - 1);
                                 DGV1["colformat", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, CompareMethod.Binary));
                                 DGV1["colpath", n].Value = Strings.Left(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), @"\", -1, CompareMethod.Binary));
                                 n = n + 1;
@@ -219,7 +218,7 @@ namespace InvoiceAID
                             {
                                 DGV1.Rows.Add();
                                 DGV1["colsn", n].Value = n + 1;
-                                DGV1["colname", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[j]), (int)(Strings.InStrRev(Conversions.ToString(ListBox5.Items[j]), @"\", -1, CompareMethod.Binary) + 1), (int)(Strings.InStrRev(Conversions.ToString(ListBox5.Items[j]), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[j]), @"\", -1, CompareMethod.Binary) - 1));
+                                DGV1["colname", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[j]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[j]), @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(Conversions.ToString(ListBox5.Items[j]), ".", -1, CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[j]), @"\", -1, CompareMethod.Binary) - 1);
                                 DGV1["colformat", n].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[j]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[j]), ".", -1, CompareMethod.Binary));
                                 DGV1["colpath", n].Value = Strings.Left(Conversions.ToString(ListBox5.Items[j]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[j]), @"\", -1, CompareMethod.Binary));
                                 n = n + 1;
@@ -249,10 +248,10 @@ namespace InvoiceAID
                                     // Dir returns no "\" in the name, so InStrRev gives 0 and Mid
                                     // starts at 1. For "a1.pdf" the last "." is at 3, so the
                                     // length is 3-0-1=2, giving "a1".
-                                    ext = Strings.Mid(s, Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(s, ".", -1, CompareMethod.Binary) - Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) - 1);
+                                    name = Strings.Mid(s, Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(s, ".", -1, CompareMethod.Binary) - Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) - 1);
                                     DGV1.Rows.Add();
                                     DGV1["colsn", n].Value = n + 1;
-                                    DGV1["colname", n].Value = ext;
+                                    DGV1["colname", n].Value = name;
                                     DGV1["colformat", n].Value = Strings.Mid(s, Strings.InStrRev(s, ".", -1, CompareMethod.Binary));
                                     // The bare name carries no folder, so the folder column is
                                     // built from the dropped folder plus "\" instead of being cut
@@ -281,10 +280,10 @@ namespace InvoiceAID
                             {
                                 if (Strings.InStr(Strings.LCase(Strings.Right(s, 5)), "ofd", CompareMethod.Binary) > 0)
                                 {
-                                    ext = Strings.Mid(s, Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(s, ".", -1, CompareMethod.Binary) - Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) - 1);
+                                    name = Strings.Mid(s, Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(s, ".", -1, CompareMethod.Binary) - Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) - 1);
                                     DGV1.Rows.Add();
                                     DGV1["colsn", n].Value = n + 1;
-                                    DGV1["colname", n].Value = ext;
+                                    DGV1["colname", n].Value = name;
                                     DGV1["colformat", n].Value = Strings.Mid(s, Strings.InStrRev(s, ".", -1, CompareMethod.Binary));
                                     DGV1["colpath", n].Value = Conversions.ToString(onefolder) + @"\";
                                     n = n + 1;
@@ -307,10 +306,10 @@ namespace InvoiceAID
                             {
                                 if (Strings.InStr(Strings.LCase(Strings.Right(s, 5)), "xml", CompareMethod.Binary) > 0)
                                 {
-                                    ext = Strings.Mid(s, Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(s, ".", -1, CompareMethod.Binary) - Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) - 1);
+                                    name = Strings.Mid(s, Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(s, ".", -1, CompareMethod.Binary) - Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) - 1);
                                     DGV1.Rows.Add();
                                     DGV1["colsn", n].Value = n + 1;
-                                    DGV1["colname", n].Value = ext;
+                                    DGV1["colname", n].Value = name;
                                     DGV1["colformat", n].Value = Strings.Mid(s, Strings.InStrRev(s, ".", -1, CompareMethod.Binary));
                                     DGV1["colpath", n].Value = Conversions.ToString(onefolder) + @"\";
                                     n = n + 1;
@@ -336,10 +335,10 @@ namespace InvoiceAID
                                 // dropped image files, here on bare names.
                                 if (Strings.InStr(Strings.LCase(Strings.Right(s, 5)), "png", CompareMethod.Binary) > 0 | Strings.InStr(Strings.LCase(Strings.Right(s, 5)), "jpeg", CompareMethod.Binary) > 0 | Strings.InStr(Strings.LCase(Strings.Right(s, 5)), "jpg", CompareMethod.Binary) > 0 | Strings.InStr(Strings.LCase(Strings.Right(s, 5)), "jpeg", CompareMethod.Binary) > 0)
                                 {
-                                    ext = Strings.Mid(s, Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(s, ".", -1, CompareMethod.Binary) - Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) - 1);
+                                    name = Strings.Mid(s, Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) + 1, Strings.InStrRev(s, ".", -1, CompareMethod.Binary) - Strings.InStrRev(s, @"\", -1, CompareMethod.Binary) - 1);
                                     DGV1.Rows.Add();
                                     DGV1["colsn", n].Value = n + 1;
-                                    DGV1["colname", n].Value = ext;
+                                    DGV1["colname", n].Value = name;
                                     DGV1["colformat", n].Value = Strings.Mid(s, Strings.InStrRev(s, ".", -1, CompareMethod.Binary));
                                     DGV1["colpath", n].Value = Conversions.ToString(onefolder) + @"\";
                                     n = n + 1;
