@@ -13,17 +13,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 设置所选行的自定义内容ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _设置所选行的自定义内容ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_设置所选行的自定义内容ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_设置所选行的自定义内容ToolStripMenuItem.Click -= 设置所选行的自定义内容ToolStripMenuItem_Click;
 				}
 				_设置所选行的自定义内容ToolStripMenuItem = value;
-				toolStripMenuItem = _设置所选行的自定义内容ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_设置所选行的自定义内容ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_设置所选行的自定义内容ToolStripMenuItem.Click += 设置所选行的自定义内容ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -50,23 +47,18 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = PictureBox9_Click;
-				System.Windows.Forms.MouseEventHandler value3 = PictureBox9_MouseDown;
-				System.Windows.Forms.MouseEventHandler value4 = PictureBox9_MouseMove;
-				System.Windows.Forms.PictureBox pictureBox = _PictureBox9;
-				if (pictureBox != null)
+				if (_PictureBox9 != null)
 				{
-					pictureBox.Click -= value2;
-					pictureBox.MouseDown -= value3;
-					pictureBox.MouseMove -= value4;
+					_PictureBox9.Click -= PictureBox9_Click;
+					_PictureBox9.MouseDown -= PictureBox9_MouseDown;
+					_PictureBox9.MouseMove -= PictureBox9_MouseMove;
 				}
 				_PictureBox9 = value;
-				pictureBox = _PictureBox9;
-				if (pictureBox != null)
+				if (_PictureBox9 != null)
 				{
-					pictureBox.Click += value2;
-					pictureBox.MouseDown += value3;
-					pictureBox.MouseMove += value4;
+					_PictureBox9.Click += PictureBox9_Click;
+					_PictureBox9.MouseDown += PictureBox9_MouseDown;
+					_PictureBox9.MouseMove += PictureBox9_MouseMove;
 				}
 			}
 		}
@@ -80,17 +72,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = PictureBox10_Click;
-				System.Windows.Forms.PictureBox pictureBox = _PictureBox10;
-				if (pictureBox != null)
+				if (_PictureBox10 != null)
 				{
-					pictureBox.Click -= value2;
+					_PictureBox10.Click -= PictureBox10_Click;
 				}
 				_PictureBox10 = value;
-				pictureBox = _PictureBox10;
-				if (pictureBox != null)
+				if (_PictureBox10 != null)
 				{
-					pictureBox.Click += value2;
+					_PictureBox10.Click += PictureBox10_Click;
 				}
 			}
 		}
@@ -104,17 +93,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = ButtonItemset_Click;
-				System.Windows.Forms.Button button = _ButtonItemset;
-				if (button != null)
+				if (_ButtonItemset != null)
 				{
-					((System.Windows.Forms.Control)button).Click -= value2;
+					_ButtonItemset.Click -= ButtonItemset_Click;
 				}
 				_ButtonItemset = value;
-				button = _ButtonItemset;
-				if (button != null)
+				if (_ButtonItemset != null)
 				{
-					((System.Windows.Forms.Control)button).Click += value2;
+					_ButtonItemset.Click += ButtonItemset_Click;
 				}
 			}
 		}
@@ -128,17 +114,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = Textfilter1_Leave;
-				System.Windows.Forms.TextBox textBox = _TextItemset;
-				if (textBox != null)
+				if (_TextItemset != null)
 				{
-					((System.Windows.Forms.Control)textBox).Leave -= value2;
+					_TextItemset.Leave -= Textfilter1_Leave;
 				}
 				_TextItemset = value;
-				textBox = _TextItemset;
-				if (textBox != null)
+				if (_TextItemset != null)
 				{
-					((System.Windows.Forms.Control)textBox).Leave += value2;
+					_TextItemset.Leave += Textfilter1_Leave;
 				}
 			}
 		}
@@ -152,17 +135,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = Button3_Click;
-				System.Windows.Forms.Button button = _Button3;
-				if (button != null)
+				if (_Button3 != null)
 				{
-					((System.Windows.Forms.Control)button).Click -= value2;
+					_Button3.Click -= Button3_Click;
 				}
 				_Button3 = value;
-				button = _Button3;
-				if (button != null)
+				if (_Button3 != null)
 				{
-					((System.Windows.Forms.Control)button).Click += value2;
+					_Button3.Click += Button3_Click;
 				}
 			}
 		}
@@ -176,17 +156,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 访问官网wwwtorsariacomToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _访问官网wwwtorsariacomToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_访问官网wwwtorsariacomToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_访问官网wwwtorsariacomToolStripMenuItem.Click -= 访问官网wwwtorsariacomToolStripMenuItem_Click;
 				}
 				_访问官网wwwtorsariacomToolStripMenuItem = value;
-				toolStripMenuItem = _访问官网wwwtorsariacomToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_访问官网wwwtorsariacomToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_访问官网wwwtorsariacomToolStripMenuItem.Click += 访问官网wwwtorsariacomToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -200,17 +177,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = Buttonwww_Click;
-				System.Windows.Forms.Button button = _Buttonwww;
-				if (button != null)
+				if (_Buttonwww != null)
 				{
-					((System.Windows.Forms.Control)button).Click -= value2;
+					_Buttonwww.Click -= Buttonwww_Click;
 				}
 				_Buttonwww = value;
-				button = _Buttonwww;
-				if (button != null)
+				if (_Buttonwww != null)
 				{
-					((System.Windows.Forms.Control)button).Click += value2;
+					_Buttonwww.Click += Buttonwww_Click;
 				}
 			}
 		}
@@ -224,17 +198,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 添加文件ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _添加文件ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_添加文件ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_添加文件ToolStripMenuItem.Click -= 添加文件ToolStripMenuItem_Click;
 				}
 				_添加文件ToolStripMenuItem = value;
-				toolStripMenuItem = _添加文件ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_添加文件ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_添加文件ToolStripMenuItem.Click += 添加文件ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -248,17 +219,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 复制所选发票ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _复制所选发票ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_复制所选发票ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_复制所选发票ToolStripMenuItem.Click -= 复制所选发票ToolStripMenuItem_Click;
 				}
 				_复制所选发票ToolStripMenuItem = value;
-				toolStripMenuItem = _复制所选发票ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_复制所选发票ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_复制所选发票ToolStripMenuItem.Click += 复制所选发票ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -272,20 +240,16 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = Button18_MouseHover;
-				System.EventHandler value3 = Button18_Click;
-				System.Windows.Forms.Button button = _Button18;
-				if (button != null)
+				if (_Button18 != null)
 				{
-					((System.Windows.Forms.Control)button).MouseHover -= value2;
-					((System.Windows.Forms.Control)button).Click -= value3;
+					_Button18.MouseHover -= Button18_MouseHover;
+					_Button18.Click -= Button18_Click;
 				}
 				_Button18 = value;
-				button = _Button18;
-				if (button != null)
+				if (_Button18 != null)
 				{
-					((System.Windows.Forms.Control)button).MouseHover += value2;
-					((System.Windows.Forms.Control)button).Click += value3;
+					_Button18.MouseHover += Button18_MouseHover;
+					_Button18.Click += Button18_Click;
 				}
 			}
 		}
@@ -299,20 +263,16 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = Button20_MouseHover;
-				System.EventHandler value3 = Button20_Click;
-				System.Windows.Forms.Button button = _Button20;
-				if (button != null)
+				if (_Button20 != null)
 				{
-					((System.Windows.Forms.Control)button).MouseHover -= value2;
-					((System.Windows.Forms.Control)button).Click -= value3;
+					_Button20.MouseHover -= Button20_MouseHover;
+					_Button20.Click -= Button20_Click;
 				}
 				_Button20 = value;
-				button = _Button20;
-				if (button != null)
+				if (_Button20 != null)
 				{
-					((System.Windows.Forms.Control)button).MouseHover += value2;
-					((System.Windows.Forms.Control)button).Click += value3;
+					_Button20.MouseHover += Button20_MouseHover;
+					_Button20.Click += Button20_Click;
 				}
 			}
 		}
@@ -339,17 +299,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 数据库维护ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _数据库维护ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_数据库维护ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_数据库维护ToolStripMenuItem.Click -= 数据库维护ToolStripMenuItem_Click;
 				}
 				_数据库维护ToolStripMenuItem = value;
-				toolStripMenuItem = _数据库维护ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_数据库维护ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_数据库维护ToolStripMenuItem.Click += 数据库维护ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -363,20 +320,16 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = Button21_MouseHover;
-				System.EventHandler value3 = Button21_Click;
-				System.Windows.Forms.Button button = _Button21;
-				if (button != null)
+				if (_Button21 != null)
 				{
-					((System.Windows.Forms.Control)button).MouseHover -= value2;
-					((System.Windows.Forms.Control)button).Click -= value3;
+					_Button21.MouseHover -= Button21_MouseHover;
+					_Button21.Click -= Button21_Click;
 				}
 				_Button21 = value;
-				button = _Button21;
-				if (button != null)
+				if (_Button21 != null)
 				{
-					((System.Windows.Forms.Control)button).MouseHover += value2;
-					((System.Windows.Forms.Control)button).Click += value3;
+					_Button21.MouseHover += Button21_MouseHover;
+					_Button21.Click += Button21_Click;
 				}
 			}
 		}
@@ -403,17 +356,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 启用百度OCR识别ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _启用百度OCR识别ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_启用百度OCR识别ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_启用百度OCR识别ToolStripMenuItem.Click -= 启用百度OCR识别ToolStripMenuItem_Click;
 				}
 				_启用百度OCR识别ToolStripMenuItem = value;
-				toolStripMenuItem = _启用百度OCR识别ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_启用百度OCR识别ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_启用百度OCR识别ToolStripMenuItem.Click += 启用百度OCR识别ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -440,17 +390,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 发票凑额ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _发票凑额ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_发票凑额ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_发票凑额ToolStripMenuItem.Click -= 发票凑额ToolStripMenuItem_Click;
 				}
 				_发票凑额ToolStripMenuItem = value;
-				toolStripMenuItem = _发票凑额ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_发票凑额ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_发票凑额ToolStripMenuItem.Click += 发票凑额ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -490,23 +437,18 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = PictureBox4_Click;
-				System.Windows.Forms.MouseEventHandler value3 = PictureBox4_MouseMove;
-				System.Windows.Forms.MouseEventHandler value4 = PictureBox4_MouseDown;
-				System.Windows.Forms.PictureBox pictureBox = _PictureBox4;
-				if (pictureBox != null)
+				if (_PictureBox4 != null)
 				{
-					pictureBox.Click -= value2;
-					pictureBox.MouseMove -= value3;
-					pictureBox.MouseDown -= value4;
+					_PictureBox4.Click -= PictureBox4_Click;
+					_PictureBox4.MouseMove -= PictureBox4_MouseMove;
+					_PictureBox4.MouseDown -= PictureBox4_MouseDown;
 				}
 				_PictureBox4 = value;
-				pictureBox = _PictureBox4;
-				if (pictureBox != null)
+				if (_PictureBox4 != null)
 				{
-					pictureBox.Click += value2;
-					pictureBox.MouseMove += value3;
-					pictureBox.MouseDown += value4;
+					_PictureBox4.Click += PictureBox4_Click;
+					_PictureBox4.MouseMove += PictureBox4_MouseMove;
+					_PictureBox4.MouseDown += PictureBox4_MouseDown;
 				}
 			}
 		}
@@ -520,17 +462,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = PictureBox7_Click;
-				System.Windows.Forms.PictureBox pictureBox = _PictureBox7;
-				if (pictureBox != null)
+				if (_PictureBox7 != null)
 				{
-					pictureBox.Click -= value2;
+					_PictureBox7.Click -= PictureBox7_Click;
 				}
 				_PictureBox7 = value;
-				pictureBox = _PictureBox7;
-				if (pictureBox != null)
+				if (_PictureBox7 != null)
 				{
-					pictureBox.Click += value2;
+					_PictureBox7.Click += PictureBox7_Click;
 				}
 			}
 		}
@@ -544,17 +483,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = Button23_Click_1;
-				System.Windows.Forms.Button button = _Button23;
-				if (button != null)
+				if (_Button23 != null)
 				{
-					((System.Windows.Forms.Control)button).Click -= value2;
+					_Button23.Click -= Button23_Click_1;
 				}
 				_Button23 = value;
-				button = _Button23;
-				if (button != null)
+				if (_Button23 != null)
 				{
-					((System.Windows.Forms.Control)button).Click += value2;
+					_Button23.Click += Button23_Click_1;
 				}
 			}
 		}
@@ -568,17 +504,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.KeyPressEventHandler value2 = TextBox14_KeyPress;
-				System.Windows.Forms.TextBox textBox = _TextBox14;
-				if (textBox != null)
+				if (_TextBox14 != null)
 				{
-					((System.Windows.Forms.Control)textBox).KeyPress -= value2;
+					_TextBox14.KeyPress -= TextBox14_KeyPress;
 				}
 				_TextBox14 = value;
-				textBox = _TextBox14;
-				if (textBox != null)
+				if (_TextBox14 != null)
 				{
-					((System.Windows.Forms.Control)textBox).KeyPress += value2;
+					_TextBox14.KeyPress += TextBox14_KeyPress;
 				}
 			}
 		}
@@ -592,17 +525,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = Button24_Click;
-				System.Windows.Forms.Button button = _Button24;
-				if (button != null)
+				if (_Button24 != null)
 				{
-					((System.Windows.Forms.Control)button).Click -= value2;
+					_Button24.Click -= Button24_Click;
 				}
 				_Button24 = value;
-				button = _Button24;
-				if (button != null)
+				if (_Button24 != null)
 				{
-					((System.Windows.Forms.Control)button).Click += value2;
+					_Button24.Click += Button24_Click;
 				}
 			}
 		}
@@ -616,17 +546,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.Windows.Forms.KeyPressEventHandler value2 = TextBox14_KeyPress;
-				System.Windows.Forms.TextBox textBox = _TextBox15;
-				if (textBox != null)
+				if (_TextBox15 != null)
 				{
-					((System.Windows.Forms.Control)textBox).KeyPress -= value2;
+					_TextBox15.KeyPress -= TextBox14_KeyPress;
 				}
 				_TextBox15 = value;
-				textBox = _TextBox15;
-				if (textBox != null)
+				if (_TextBox15 != null)
 				{
-					((System.Windows.Forms.Control)textBox).KeyPress += value2;
+					_TextBox15.KeyPress += TextBox14_KeyPress;
 				}
 			}
 		}
@@ -653,20 +580,16 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = RadioButton7_MouseHover;
-				System.EventHandler value3 = RadioButton7_CheckedChanged;
-				System.Windows.Forms.RadioButton radioButton = _RadioButton7;
-				if (radioButton != null)
+				if (_RadioButton7 != null)
 				{
-					((System.Windows.Forms.Control)radioButton).MouseHover -= value2;
-					radioButton.CheckedChanged -= value3;
+					_RadioButton7.MouseHover -= RadioButton7_MouseHover;
+					_RadioButton7.CheckedChanged -= RadioButton7_CheckedChanged;
 				}
 				_RadioButton7 = value;
-				radioButton = _RadioButton7;
-				if (radioButton != null)
+				if (_RadioButton7 != null)
 				{
-					((System.Windows.Forms.Control)radioButton).MouseHover += value2;
-					radioButton.CheckedChanged += value3;
+					_RadioButton7.MouseHover += RadioButton7_MouseHover;
+					_RadioButton7.CheckedChanged += RadioButton7_CheckedChanged;
 				}
 			}
 		}
@@ -680,20 +603,16 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = RadioButton7_MouseHover;
-				System.EventHandler value3 = TextBox13_TextChanged;
-				System.Windows.Forms.TextBox textBox = _TextBox13;
-				if (textBox != null)
+				if (_TextBox13 != null)
 				{
-					((System.Windows.Forms.Control)textBox).MouseHover -= value2;
-					textBox.TextChanged -= value3;
+					_TextBox13.MouseHover -= RadioButton7_MouseHover;
+					_TextBox13.TextChanged -= TextBox13_TextChanged;
 				}
 				_TextBox13 = value;
-				textBox = _TextBox13;
-				if (textBox != null)
+				if (_TextBox13 != null)
 				{
-					((System.Windows.Forms.Control)textBox).MouseHover += value2;
-					textBox.TextChanged += value3;
+					_TextBox13.MouseHover += RadioButton7_MouseHover;
+					_TextBox13.TextChanged += TextBox13_TextChanged;
 				}
 			}
 		}
@@ -720,17 +639,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 移除列表内重号的发票ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _移除列表内重号的发票ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_移除列表内重号的发票ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_移除列表内重号的发票ToolStripMenuItem.Click -= 移除列表内重号的发票ToolStripMenuItem_Click;
 				}
 				_移除列表内重号的发票ToolStripMenuItem = value;
-				toolStripMenuItem = _移除列表内重号的发票ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_移除列表内重号的发票ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_移除列表内重号的发票ToolStripMenuItem.Click += 移除列表内重号的发票ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -744,17 +660,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 移除重号发票ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _移除重号发票ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_移除重号发票ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_移除重号发票ToolStripMenuItem.Click -= 移除重号发票ToolStripMenuItem_Click;
 				}
 				_移除重号发票ToolStripMenuItem = value;
-				toolStripMenuItem = _移除重号发票ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_移除重号发票ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_移除重号发票ToolStripMenuItem.Click += 移除重号发票ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -768,17 +681,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 移除连号发票ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _移除连号发票ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_移除连号发票ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_移除连号发票ToolStripMenuItem.Click -= 移除连号发票ToolStripMenuItem_Click;
 				}
 				_移除连号发票ToolStripMenuItem = value;
-				toolStripMenuItem = _移除连号发票ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_移除连号发票ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_移除连号发票ToolStripMenuItem.Click += 移除连号发票ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -792,17 +702,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 移除重号和连号发票ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _移除重号和连号发票ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_移除重号和连号发票ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_移除重号和连号发票ToolStripMenuItem.Click -= 移除重号和连号发票ToolStripMenuItem_Click;
 				}
 				_移除重号和连号发票ToolStripMenuItem = value;
-				toolStripMenuItem = _移除重号和连号发票ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_移除重号和连号发票ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_移除重号和连号发票ToolStripMenuItem.Click += 移除重号和连号发票ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -829,17 +736,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 删除列表内重号的发票源文件ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _删除列表内重号的发票源文件ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_删除列表内重号的发票源文件ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_删除列表内重号的发票源文件ToolStripMenuItem.Click -= 删除列表内重号的发票源文件ToolStripMenuItem_Click;
 				}
 				_删除列表内重号的发票源文件ToolStripMenuItem = value;
-				toolStripMenuItem = _删除列表内重号的发票源文件ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_删除列表内重号的发票源文件ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_删除列表内重号的发票源文件ToolStripMenuItem.Click += 删除列表内重号的发票源文件ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -853,17 +757,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 删除重号发票源文件ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _删除重号发票源文件ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_删除重号发票源文件ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_删除重号发票源文件ToolStripMenuItem.Click -= 删除重号发票源文件ToolStripMenuItem_Click;
 				}
 				_删除重号发票源文件ToolStripMenuItem = value;
-				toolStripMenuItem = _删除重号发票源文件ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_删除重号发票源文件ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_删除重号发票源文件ToolStripMenuItem.Click += 删除重号发票源文件ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -877,17 +778,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 删除连号发票源文件ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _删除连号发票源文件ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_删除连号发票源文件ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_删除连号发票源文件ToolStripMenuItem.Click -= 删除连号发票源文件ToolStripMenuItem_Click;
 				}
 				_删除连号发票源文件ToolStripMenuItem = value;
-				toolStripMenuItem = _删除连号发票源文件ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_删除连号发票源文件ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_删除连号发票源文件ToolStripMenuItem.Click += 删除连号发票源文件ToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -901,17 +799,14 @@ namespace InvoiceAID
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = 删除重号和连号的发票源文件ToolStripMenuItem_Click;
-				System.Windows.Forms.ToolStripMenuItem toolStripMenuItem = _删除重号和连号的发票源文件ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_删除重号和连号的发票源文件ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click -= (value2);
+					_删除重号和连号的发票源文件ToolStripMenuItem.Click -= 删除重号和连号的发票源文件ToolStripMenuItem_Click;
 				}
 				_删除重号和连号的发票源文件ToolStripMenuItem = value;
-				toolStripMenuItem = _删除重号和连号的发票源文件ToolStripMenuItem;
-				if (toolStripMenuItem != null)
+				if (_删除重号和连号的发票源文件ToolStripMenuItem != null)
 				{
-					((System.Windows.Forms.ToolStripItem)toolStripMenuItem).Click += (value2);
+					_删除重号和连号的发票源文件ToolStripMenuItem.Click += 删除重号和连号的发票源文件ToolStripMenuItem_Click;
 				}
 			}
 		}
