@@ -7,7 +7,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Management;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace InvoiceAID
@@ -34,15 +33,10 @@ public partial class Form2 : Form
 	{
 		if (DGV1.Rows.Count >= 1)
 		{
-			// Rows.Count - 1 is the last index. The Count >= 1 test above keeps the loop from
-			// running on an empty grid.
-			int num = checked (DGV1.Rows.Count - 1);
-			for (int i = 0; i <= num; i = checked (i + 1))
+			for (int i = 0; i < DGV1.Rows.Count; i++)
 			{
-				DataGridViewCell cell = DGV1["colcustom1", i];
-				// The Text is read late-bound from sender, so the handler can be attached to any
-				// control that has a Text property.
-				cell.Value = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "Text", new object[0], null, null, null));
+				// The Text is read from sender, so the handler can be attached to any control.
+				DGV1["colcustom1", i].Value = ((Control)sender).Text;
 			}
 		}
 	}
@@ -51,11 +45,9 @@ public partial class Form2 : Form
 	{
 		if (DGV1.Rows.Count >= 1)
 		{
-			int num = checked (DGV1.Rows.Count - 1);
-			for (int i = 0; i <= num; i = checked (i + 1))
+			for (int i = 0; i < DGV1.Rows.Count; i++)
 			{
-				DataGridViewCell cell = DGV1["colcustom2", i];
-				cell.Value = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "Text", new object[0], null, null, null));
+				DGV1["colcustom2", i].Value = ((Control)sender).Text;
 			}
 		}
 	}
@@ -64,11 +56,9 @@ public partial class Form2 : Form
 	{
 		if (DGV1.Rows.Count >= 1)
 		{
-			int i = checked (DGV1.Rows.Count - 1);
-			for (int r = 0; r <= i; r = checked (r + 1))
+			for (int i = 0; i < DGV1.Rows.Count; i++)
 			{
-				DataGridViewCell cell = DGV1["colcustom3", r];
-				cell.Value = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "Text", new object[0], null, null, null));
+				DGV1["colcustom3", i].Value = ((Control)sender).Text;
 			}
 		}
 	}
@@ -77,11 +67,9 @@ public partial class Form2 : Form
 	{
 		if (DGV1.Rows.Count >= 1)
 		{
-			int num = checked (DGV1.Rows.Count - 1);
-			for (int i = 0; i <= num; i = checked (i + 1))
+			for (int i = 0; i < DGV1.Rows.Count; i++)
 			{
-				DataGridViewCell cell = DGV1["colcustom4", i];
-				cell.Value = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "Text", new object[0], null, null, null));
+				DGV1["colcustom4", i].Value = ((Control)sender).Text;
 			}
 		}
 	}
@@ -90,11 +78,9 @@ public partial class Form2 : Form
 	{
 		if (DGV1.Rows.Count >= 1)
 		{
-			int num = checked (DGV1.Rows.Count - 1);
-			for (int i = 0; i <= num; i = checked (i + 1))
+			for (int i = 0; i < DGV1.Rows.Count; i++)
 			{
-				DataGridViewCell cell = DGV1["colcustom5", i];
-				cell.Value = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "Text", new object[0], null, null, null));
+				DGV1["colcustom5", i].Value = ((Control)sender).Text;
 			}
 		}
 	}
@@ -103,11 +89,9 @@ public partial class Form2 : Form
 	{
 		if (DGV1.Rows.Count >= 1)
 		{
-			int i = checked (DGV1.Rows.Count - 1);
-			for (int r = 0; r <= i; r = checked (r + 1))
+			for (int i = 0; i < DGV1.Rows.Count; i++)
 			{
-				DataGridViewCell cell = DGV1["colcustom6", r];
-				cell.Value = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "Text", new object[0], null, null, null));
+				DGV1["colcustom6", i].Value = ((Control)sender).Text;
 			}
 		}
 	}
@@ -128,14 +112,14 @@ public partial class Form2 : Form
 	/// </summary>
 	private string ExcludeBracket(string X)
 	{
-		int num = Strings.InStr(X, "(");
-		int num2 = Strings.InStr(checked (num + 1), X, ")");
-		if (num != 0 && num2 != 0)
+		int open = Strings.InStr(X, "(");
+		int close = Strings.InStr(open + 1, X, ")");
+		if (open != 0 && close != 0)
 		{
 			// Keeps the text before "(" and after ")", so the bracket pair and everything between
 			// them is dropped.
-			X = checked (Strings.Left(X, num - 1) + Strings.Right(X, Strings.Len(X) - num2));
-			X = this.ExcludeBracket(X);
+			X = Strings.Left(X, open - 1) + Strings.Right(X, Strings.Len(X) - close);
+			X = ExcludeBracket(X);
 		}
 		return X;
 	}
@@ -151,10 +135,9 @@ public partial class Form2 : Form
 		// grid has rows.
 		if (DGV1.CurrentCell.RowIndex > -1)
 		{
-			object obj = DGV1["colpath", DGV1.CurrentCell.RowIndex].Value;
 			// The full path is colpath, colname and colformat joined with no separator added.
 			// colpath must therefore end with a backslash and colformat must include the dot.
-			string str = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(obj, DGV1["colname", DGV1.CurrentCell.RowIndex].Value), DGV1["colformat", DGV1.CurrentCell.RowIndex].Value));
+			string str = RowFile(DGV1.CurrentCell.RowIndex);
 			if (System.IO.File.Exists(str))
 			{
 				// The path is quoted so that explorer.exe receives a path containing spaces as a
@@ -186,8 +169,7 @@ public partial class Form2 : Form
 		}
 		if (DGV1.CurrentCell.RowIndex > -1)
 		{
-			object obj = DGV1["colpath", DGV1.CurrentCell.RowIndex].Value;
-			string text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(obj, DGV1["colname", DGV1.CurrentCell.RowIndex].Value), DGV1["colformat", DGV1.CurrentCell.RowIndex].Value));
+			string text = RowFile(DGV1.CurrentCell.RowIndex);
 			// Only the folder is checked here. The /select argument opens the folder, and when the
 			// file exists it is also highlighted.
 			if (System.IO.Directory.Exists(Conversions.ToString(DGV1["colpath", DGV1.CurrentCell.RowIndex].Value)))
@@ -207,21 +189,16 @@ public partial class Form2 : Form
 		GroupBoxItemset.Visible = true;
 	}
 
-	private void 关闭后台OfficePDF进程ToolStripMenuItem_Click(object sender, EventArgs e)
+	private void 关闭全部后台PDF进程ToolStripMenuItem_Click(object sender, EventArgs e)
 	{
-		Process process = new Process();
-		Process[] processes = Process.GetProcesses();
-		int index = 0;
-		while (index < processes.Length)
+		foreach (Process process in Process.GetProcesses())
 		{
-			process = processes[index];
 			// The name is compared upper-cased, so "Acrobat" in any case matches. Every matching
 			// process is killed.
 			if (Operators.CompareString(process.ProcessName.ToUpper(), "ACROBAT", false) == 0)
 			{
 				process.Kill();
 			}
-			index = checked (index + 1);
 		}
 	}
 
@@ -321,7 +298,7 @@ public partial class Form2 : Form
 	/// </summary>
 	private void TimerUp_Tick(object sender, EventArgs e)
 	{
-		circlecount = checked (circlecount + 1);
+		circlecount++;
 		if (circlecount > 9)
 		{
 			上移ToolStripMenuItem.PerformClick();
@@ -350,7 +327,7 @@ public partial class Form2 : Form
 	/// </summary>
 	private void TimerDown_Tick(object sender, EventArgs e)
 	{
-		circlecount = checked (circlecount + 1);
+		circlecount++;
 		if (circlecount > 9)
 		{
 			下移ToolStripMenuItem.PerformClick();
@@ -389,7 +366,7 @@ public partial class Form2 : Form
 			{
 				// The header shows the position as "current/total". For example, the third of ten
 				// rows gives "文件名（3/10）".
-				DGV1.Columns["colname"].HeaderText = "文件名（" + Conversions.ToString(checked (DGV1.CurrentRow.Index + 1)) + "/" + Conversions.ToString(DGV1.Rows.Count) + "）";
+				DGV1.Columns["colname"].HeaderText = "文件名（" + Conversions.ToString(DGV1.CurrentRow.Index + 1) + "/" + Conversions.ToString(DGV1.Rows.Count) + "）";
 			}
 		}
 	}
@@ -456,7 +433,7 @@ public partial class Form2 : Form
 			// The new position is the start position plus the cursor's movement. For example, a
 			// press at (100,100) with the panel at (10,20), then a move to (130,90), puts the
 			// panel at (40,10).
-			GroupBox15.Location = checked (new Point(position.X - x0 + GroupBox_LocationX, position.Y - y0 + GroupBox_LocationY));
+			GroupBox15.Location = new Point(position.X - x0 + GroupBox_LocationX, position.Y - y0 + GroupBox_LocationY);
 		}
 	}
 
@@ -586,7 +563,7 @@ public partial class Form2 : Form
 		if (e.Button == MouseButtons.Left)
 		{
 			Point position = Cursor.Position;
-			GroupCoue.Location = checked (new Point(position.X - x0 + GroupBox_LocationX, position.Y - y0 + GroupBox_LocationY));
+			GroupCoue.Location = new Point(position.X - x0 + GroupBox_LocationX, position.Y - y0 + GroupBox_LocationY);
 		}
 	}
 
@@ -604,7 +581,7 @@ public partial class Form2 : Form
 		if (e.Button == MouseButtons.Left)
 		{
 			Point position = Cursor.Position;
-			GroupBoxItemset.Location = checked (new Point(position.X - x0 + GroupBox_LocationX, position.Y - y0 + GroupBox_LocationY));
+			GroupBoxItemset.Location = new Point(position.X - x0 + GroupBox_LocationX, position.Y - y0 + GroupBox_LocationY);
 		}
 	}
 
@@ -652,9 +629,8 @@ public partial class Form2 : Form
 			objDa.Fill(objDs, "xs");
 			objXSTable = objDs.Tables["xs"];
 		}
-		catch (Exception ex)
+		catch (Exception)
 		{
-			ProjectData.SetProjectError(ex);
 			oleDbCommand.Cancel();
 			oleDbCommand.Dispose();
 			oleDbConnection.Close();
@@ -682,7 +658,6 @@ public partial class Form2 : Form
 			oleDbConnection.Close();
 			DGV2.DataSource = objXSTable;
 			DGV2.Columns["id"].Visible = false;
-			ProjectData.ClearProjectError();
 			return;
 		}
 		oleDbConnection.Close();
@@ -709,43 +684,42 @@ public partial class Form2 : Form
 			Interaction.MsgBox("请先查重再保存！", MsgBoxStyle.OkOnly, null);
 			return;
 		}
-		int num = checked (DGV1.Rows.Count - 1);
-		for (int i = 0; i <= num; i = checked (i + 1))
+		for (int i = 0; i < DGV1.Rows.Count; i++)
 		{
 			if (!Operators.ConditionalCompareObjectEqual(DGV1["colsearch", i].Value, "重号", false) && !Operators.ConditionalCompareObjectEqual(DGV1["colsearch", i].Value, "", false) && !Operators.ConditionalCompareObjectEqual(DGV1["colnum", i].Value, "", false))
 			{
 				DataRow dataRow = objXSTable.NewRow();
-				dataRow[0] = RuntimeHelpers.GetObjectValue(DGV1["colnum", i].Value);
-				dataRow[1] = RuntimeHelpers.GetObjectValue(DGV1["colcode", i].Value);
-				dataRow[2] = RuntimeHelpers.GetObjectValue(DGV1["colprice", i].Value);
-				dataRow[3] = RuntimeHelpers.GetObjectValue(DGV1["coltprice", i].Value);
+				dataRow[0] = DGV1["colnum", i].Value;
+				dataRow[1] = DGV1["colcode", i].Value;
+				dataRow[2] = DGV1["colprice", i].Value;
+				dataRow[3] = DGV1["coltprice", i].Value;
 				// Conversions.ToDate throws when coldate holds text that is not a date, and that
 				// would stop the loop partway.
 				dataRow[4] = Conversions.ToDate(DGV1["coldate", i].Value);
 				// Builds today's date from year, month and day only, so savedate carries no time
 				// of day. For example, 2024, 3 and 7 give "2024-3-7".
 				dataRow[5] = Conversions.ToDate(Conversions.ToString(DateTime.Now.Year) + "-" + Conversions.ToString(DateTime.Now.Month) + "-" + Conversions.ToString(DateTime.Now.Day));
-				dataRow[6] = RuntimeHelpers.GetObjectValue(DGV1["Colbuyer", i].Value);
-				dataRow[7] = RuntimeHelpers.GetObjectValue(DGV1["Colcustom1", i].Value);
+				dataRow[6] = DGV1["Colbuyer", i].Value;
+				dataRow[7] = DGV1["Colcustom1", i].Value;
 				object colcodeval = DGV1["colcode", i].Value;
 				object colnumval = DGV1["colnum", i].Value;
 				// id is the invoice code followed directly by the number, for example code "123"
 				// and number "456" give "123456".
 				dataRow[8] = Operators.ConcatenateObject(colcodeval, colnumval);
-				dataRow[9] = RuntimeHelpers.GetObjectValue(DGV1["Colbcode", i].Value);
-				dataRow[10] = RuntimeHelpers.GetObjectValue(DGV1["Colbadd", i].Value);
-				dataRow[11] = RuntimeHelpers.GetObjectValue(DGV1["Colbbank", i].Value);
-				dataRow[12] = RuntimeHelpers.GetObjectValue(DGV1["Colseller", i].Value);
-				dataRow[13] = RuntimeHelpers.GetObjectValue(DGV1["Colscode", i].Value);
-				dataRow[14] = RuntimeHelpers.GetObjectValue(DGV1["Colsadd", i].Value);
-				dataRow[15] = RuntimeHelpers.GetObjectValue(DGV1["Colsbank", i].Value);
-				dataRow[16] = RuntimeHelpers.GetObjectValue(DGV1["Colhead", i].Value);
-				dataRow[17] = RuntimeHelpers.GetObjectValue(DGV1["Colserviceitem", i].Value);
-				dataRow[18] = RuntimeHelpers.GetObjectValue(DGV1["Colitemname", i].Value);
-				dataRow[19] = RuntimeHelpers.GetObjectValue(DGV1["Colnote", i].Value);
-				dataRow[20] = RuntimeHelpers.GetObjectValue(DGV1["Coldrawer", i].Value);
-				dataRow[21] = RuntimeHelpers.GetObjectValue(DGV1["Coltaxnum", i].Value);
-				dataRow[22] = RuntimeHelpers.GetObjectValue(DGV1["Coltax", i].Value);
+				dataRow[9] = DGV1["Colbcode", i].Value;
+				dataRow[10] = DGV1["Colbadd", i].Value;
+				dataRow[11] = DGV1["Colbbank", i].Value;
+				dataRow[12] = DGV1["Colseller", i].Value;
+				dataRow[13] = DGV1["Colscode", i].Value;
+				dataRow[14] = DGV1["Colsadd", i].Value;
+				dataRow[15] = DGV1["Colsbank", i].Value;
+				dataRow[16] = DGV1["Colhead", i].Value;
+				dataRow[17] = DGV1["Colserviceitem", i].Value;
+				dataRow[18] = DGV1["Colitemname", i].Value;
+				dataRow[19] = DGV1["Colnote", i].Value;
+				dataRow[20] = DGV1["Coldrawer", i].Value;
+				dataRow[21] = DGV1["Coltaxnum", i].Value;
+				dataRow[22] = DGV1["Coltax", i].Value;
 				// Each row is added, written with Update, and then the table is cleared. Only one
 				// new row is therefore pending at any time, and objXSTable does not keep rows that
 				// were already saved.
@@ -756,11 +730,8 @@ public partial class Form2 : Form
 				}
 				catch (Exception ex)
 				{
-					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
 					objXSTable.Clear();
-					Interaction.MsgBox("发票" + Conversions.ToString(colnumval) + "保存失败：" + ex2.Message, MsgBoxStyle.OkOnly, null);
-					ProjectData.ClearProjectError();
+					Interaction.MsgBox("发票" + Conversions.ToString(colnumval) + "保存失败：" + ex.Message, MsgBoxStyle.OkOnly, null);
 					return;
 				}
 				objXSTable.Clear();

@@ -417,12 +417,12 @@ namespace InvoiceAID
             {
                 if (_关闭全部后台PDF进程ToolStripMenuItem != null)
                 {
-                    _关闭全部后台PDF进程ToolStripMenuItem.Click -= 关闭后台OfficePDF进程ToolStripMenuItem_Click;
+                    _关闭全部后台PDF进程ToolStripMenuItem.Click -= 关闭全部后台PDF进程ToolStripMenuItem_Click;
                 }
                 _关闭全部后台PDF进程ToolStripMenuItem = value;
                 if (_关闭全部后台PDF进程ToolStripMenuItem != null)
                 {
-                    _关闭全部后台PDF进程ToolStripMenuItem.Click += 关闭后台OfficePDF进程ToolStripMenuItem_Click;
+                    _关闭全部后台PDF进程ToolStripMenuItem.Click += 关闭全部后台PDF进程ToolStripMenuItem_Click;
                 }
             }
         }
