@@ -72,13 +72,11 @@ public partial class Form2 : Form
 					ReadInvoiceXml(RowFile(i), fields, items);
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 				// A damaged file leaves its row empty and the run goes on.
-				ProjectData.SetProjectError(ex);
 				fields.Clear();
 				items.Clear();
-				ProjectData.ClearProjectError();
 			}
 			if (items.Count > 0)
 			{

@@ -341,7 +341,7 @@ public partial class Form2 : Form
 		if (e.Button == MouseButtons.Left)
 		{
 			Point position = Cursor.Position;
-			GroupBoxfliter.Location = checked (new Point(position.X - x0 + GroupBox_LocationX, position.Y - y0 + GroupBox_LocationY));
+			GroupBoxfliter.Location = new Point(position.X - x0 + GroupBox_LocationX, position.Y - y0 + GroupBox_LocationY);
 		}
 	}
 
@@ -359,7 +359,7 @@ public partial class Form2 : Form
 		if (e.Button == MouseButtons.Left)
 		{
 			Point position = Cursor.Position;
-			GroupBoxPrint.Location = checked (new Point(position.X - x0 + GroupBox_LocationX, position.Y - y0 + GroupBox_LocationY));
+			GroupBoxPrint.Location = new Point(position.X - x0 + GroupBox_LocationX, position.Y - y0 + GroupBox_LocationY);
 		}
 	}
 
