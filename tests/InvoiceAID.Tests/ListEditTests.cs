@@ -84,6 +84,16 @@ namespace InvoiceAID.Tests
         }
 
         [Fact]
+        public void BatchFillWritesEveryRowsCustomColumn()
+        {
+            Form2 form = FormWithRows("a.pdf", "b.pdf");
+            form.TextBox12.Text = "差旅";
+            form.TextBox20.Text = "报销";
+            Assert.Equal(new object[] { "差旅", "差旅" }, new[] { TestApp.Cell(form, "colcustom1", 0), TestApp.Cell(form, "colcustom1", 1) });
+            Assert.Equal(new object[] { "报销", "报销" }, new[] { TestApp.Cell(form, "colcustom6", 0), TestApp.Cell(form, "colcustom6", 1) });
+        }
+
+        [Fact]
         public void CopySelectedPutsTheirFilesOnTheClipboard()
         {
             Form2 form = FormWithRows("a.pdf", "b.ofd");
