@@ -19,27 +19,14 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // A new delegate over the same method and target compares equal to the one added
-                // earlier. That is why the -= below can find and remove the earlier subscription
-                // without keeping a reference to it.
-                var handler = new System.EventHandler(列表内查重ToolStripMenuItem_Click);
-                var menuItem = _列表内查重ToolStripMenuItem;
-                // The first assignment sees a null field, so there is nothing to detach.
-                if (menuItem is not null)
+                if (_列表内查重ToolStripMenuItem != null)
                 {
-                    // Detach before replacing the field. Otherwise the discarded item keeps a
-                    // reference back to this form and still fires the handler if clicked.
-                    menuItem.Click -= handler;
+                    _列表内查重ToolStripMenuItem.Click -= 列表内查重ToolStripMenuItem_Click;
                 }
-
-                // Assigning the same instance again is harmless. The handler was removed above and
-                // is added once below, so it never ends up attached twice.
                 _列表内查重ToolStripMenuItem = value;
-                menuItem = _列表内查重ToolStripMenuItem;
-                // Assigning null only detaches and leaves no subscription behind.
-                if (menuItem is not null)
+                if (_列表内查重ToolStripMenuItem != null)
                 {
-                    menuItem.Click += handler;
+                    _列表内查重ToolStripMenuItem.Click += 列表内查重ToolStripMenuItem_Click;
                 }
             }
         }
@@ -124,28 +111,16 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // Both delegates are built before the field is read. The same pair of equal
-                // delegates then serves the removal and the addition.
-                var mouseDownHandler = new System.Windows.Forms.MouseEventHandler(PictureBPrintM_MouseDown);
-                var mouseMoveHandler = new System.Windows.Forms.MouseEventHandler(PictureBPrintM_MouseMove);
-                var picture = _PictureBPrintM;
-                if (picture is not null)
+                if (_PictureBPrintM != null)
                 {
-                    // Remove both handlers together. Leaving one attached to a replaced picture
-                    // box would keep the old control alive through its event list.
-                    picture.MouseDown -= mouseDownHandler;
-                    picture.MouseMove -= mouseMoveHandler;
+                    _PictureBPrintM.MouseDown -= PictureBPrintM_MouseDown;
+                    _PictureBPrintM.MouseMove -= PictureBPrintM_MouseMove;
                 }
-
-                // Between this store and the additions below, the new picture box has no handlers.
-                // The Synchronized lock keeps another setter call from observing that gap through
-                // this property.
                 _PictureBPrintM = value;
-                picture = _PictureBPrintM;
-                if (picture is not null)
+                if (_PictureBPrintM != null)
                 {
-                    picture.MouseDown += mouseDownHandler;
-                    picture.MouseMove += mouseMoveHandler;
+                    _PictureBPrintM.MouseDown += PictureBPrintM_MouseDown;
+                    _PictureBPrintM.MouseMove += PictureBPrintM_MouseMove;
                 }
             }
         }
@@ -164,18 +139,14 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var handler = new System.EventHandler(PictureBPrintC_Click);
-                var picture = _PictureBPrintC;
-                if (picture is not null)
+                if (_PictureBPrintC != null)
                 {
-                    picture.Click -= handler;
+                    _PictureBPrintC.Click -= PictureBPrintC_Click;
                 }
-
                 _PictureBPrintC = value;
-                picture = _PictureBPrintC;
-                if (picture is not null)
+                if (_PictureBPrintC != null)
                 {
-                    picture.Click += handler;
+                    _PictureBPrintC.Click += PictureBPrintC_Click;
                 }
             }
         }
@@ -193,18 +164,14 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var handler = new System.EventHandler(ButtonPrinterproperties_Click);
-                var button = _ButtonPrinterproperties;
-                if (button is not null)
+                if (_ButtonPrinterproperties != null)
                 {
-                    button.Click -= handler;
+                    _ButtonPrinterproperties.Click -= ButtonPrinterproperties_Click;
                 }
-
                 _ButtonPrinterproperties = value;
-                button = _ButtonPrinterproperties;
-                if (button is not null)
+                if (_ButtonPrinterproperties != null)
                 {
-                    button.Click += handler;
+                    _ButtonPrinterproperties.Click += ButtonPrinterproperties_Click;
                 }
             }
         }
@@ -224,20 +191,14 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var handler = new System.EventHandler(ComboBoxPrint_SelectedIndexChanged);
-                var combo = _ComboBoxPrint;
-                if (combo is not null)
+                if (_ComboBoxPrint != null)
                 {
-                    // Without this removal, an old combo box that is still referenced elsewhere
-                    // would keep invoking the handler on this form.
-                    combo.SelectedIndexChanged -= handler;
+                    _ComboBoxPrint.SelectedIndexChanged -= ComboBoxPrint_SelectedIndexChanged;
                 }
-
                 _ComboBoxPrint = value;
-                combo = _ComboBoxPrint;
-                if (combo is not null)
+                if (_ComboBoxPrint != null)
                 {
-                    combo.SelectedIndexChanged += handler;
+                    _ComboBoxPrint.SelectedIndexChanged += ComboBoxPrint_SelectedIndexChanged;
                 }
             }
         }
@@ -301,18 +262,14 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var handler = new System.EventHandler(ButtonPrint_Click);
-                var button = _ButtonPrint;
-                if (button is not null)
+                if (_ButtonPrint != null)
                 {
-                    button.Click -= handler;
+                    _ButtonPrint.Click -= ButtonPrint_Click;
                 }
-
                 _ButtonPrint = value;
-                button = _ButtonPrint;
-                if (button is not null)
+                if (_ButtonPrint != null)
                 {
-                    button.Click += handler;
+                    _ButtonPrint.Click += ButtonPrint_Click;
                 }
             }
         }
@@ -330,18 +287,14 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var handler = new System.EventHandler(打印ToolStripMenuItem_Click);
-                var item = _打印ToolStripMenuItem;
-                if (item is not null)
+                if (_打印ToolStripMenuItem != null)
                 {
-                    item.Click -= handler;
+                    _打印ToolStripMenuItem.Click -= 打印ToolStripMenuItem_Click;
                 }
-
                 _打印ToolStripMenuItem = value;
-                item = _打印ToolStripMenuItem;
-                if (item is not null)
+                if (_打印ToolStripMenuItem != null)
                 {
-                    item.Click += handler;
+                    _打印ToolStripMenuItem.Click += 打印ToolStripMenuItem_Click;
                 }
             }
         }
@@ -360,18 +313,14 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var handler = new System.EventHandler(ChBOFD_Click);
-                var check = _ChBOFD;
-                if (check is not null)
+                if (_ChBOFD != null)
                 {
-                    check.Click -= handler;
+                    _ChBOFD.Click -= ChBOFD_Click;
                 }
-
                 _ChBOFD = value;
-                check = _ChBOFD;
-                if (check is not null)
+                if (_ChBOFD != null)
                 {
-                    check.Click += handler;
+                    _ChBOFD.Click += ChBOFD_Click;
                 }
             }
         }
@@ -390,18 +339,14 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var handler = new System.EventHandler(ChBXML_Click);
-                var check = _ChBXML;
-                if (check is not null)
+                if (_ChBXML != null)
                 {
-                    check.Click -= handler;
+                    _ChBXML.Click -= ChBXML_Click;
                 }
-
                 _ChBXML = value;
-                check = _ChBXML;
-                if (check is not null)
+                if (_ChBXML != null)
                 {
-                    check.Click += handler;
+                    _ChBXML.Click += ChBXML_Click;
                 }
             }
         }
@@ -421,40 +366,22 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // All five delegates are created up front so that each -= below matches the
-                // corresponding += from the previous assignment.
-                var hoverHandler = new System.EventHandler(DataGridView1_MouseHover);
-                var dragDropHandler = new System.Windows.Forms.DragEventHandler(DataGridView1_DragDrop);
-                // DragEnter and DragDrop are attached together. A grid that received only one of
-                // them would either never accept a drop or accept one that nothing processes.
-                var dragEnterHandler = new System.Windows.Forms.DragEventHandler(DataGridView1_DragEnter);
-                var selectionHandler = new System.EventHandler(DataGridView1_SelectionChanged);
-                // Column reordering by the user raises ColumnDisplayIndexChanged, which this
-                // handler receives.
-                var columnDisplayHandler = new System.Windows.Forms.DataGridViewColumnEventHandler(DGV1_ColumnDisplayIndexChanged);
-                var grid = _DGV3;
-                if (grid is not null)
+                if (_DGV3 != null)
                 {
-                    // Every handler added below is removed here. Adding a sixth event requires
-                    // both a removal line and an addition line, or replacing the grid leaves a
-                    // stale or missing subscription.
-                    grid.MouseHover -= hoverHandler;
-                    grid.DragDrop -= dragDropHandler;
-                    grid.DragEnter -= dragEnterHandler;
-                    grid.SelectionChanged -= selectionHandler;
-                    grid.ColumnDisplayIndexChanged -= columnDisplayHandler;
+                    _DGV3.MouseHover -= DataGridView1_MouseHover;
+                    _DGV3.DragDrop -= DataGridView1_DragDrop;
+                    _DGV3.DragEnter -= DataGridView1_DragEnter;
+                    _DGV3.SelectionChanged -= DataGridView1_SelectionChanged;
+                    _DGV3.ColumnDisplayIndexChanged -= DGV1_ColumnDisplayIndexChanged;
                 }
-
-                // A null value leaves the grid field empty and all five events detached.
                 _DGV3 = value;
-                grid = _DGV3;
-                if (grid is not null)
+                if (_DGV3 != null)
                 {
-                    grid.MouseHover += hoverHandler;
-                    grid.DragDrop += dragDropHandler;
-                    grid.DragEnter += dragEnterHandler;
-                    grid.SelectionChanged += selectionHandler;
-                    grid.ColumnDisplayIndexChanged += columnDisplayHandler;
+                    _DGV3.MouseHover += DataGridView1_MouseHover;
+                    _DGV3.DragDrop += DataGridView1_DragDrop;
+                    _DGV3.DragEnter += DataGridView1_DragEnter;
+                    _DGV3.SelectionChanged += DataGridView1_SelectionChanged;
+                    _DGV3.ColumnDisplayIndexChanged += DGV1_ColumnDisplayIndexChanged;
                 }
             }
         }
@@ -472,18 +399,14 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var handler = new System.EventHandler(查看明细ToolStripMenuItem_Click);
-                var item = _查看明细ToolStripMenuItem;
-                if (item is not null)
+                if (_查看明细ToolStripMenuItem != null)
                 {
-                    item.Click -= handler;
+                    _查看明细ToolStripMenuItem.Click -= 查看明细ToolStripMenuItem_Click;
                 }
-
                 _查看明细ToolStripMenuItem = value;
-                item = _查看明细ToolStripMenuItem;
-                if (item is not null)
+                if (_查看明细ToolStripMenuItem != null)
                 {
-                    item.Click += handler;
+                    _查看明细ToolStripMenuItem.Click += 查看明细ToolStripMenuItem_Click;
                 }
             }
         }
@@ -519,18 +442,14 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var handler = new System.EventHandler(隐藏明细列表ToolStripMenuItem_Click);
-                var item = _隐藏明细列表ToolStripMenuItem;
-                if (item is not null)
+                if (_隐藏明细列表ToolStripMenuItem != null)
                 {
-                    item.Click -= handler;
+                    _隐藏明细列表ToolStripMenuItem.Click -= 隐藏明细列表ToolStripMenuItem_Click;
                 }
-
                 _隐藏明细列表ToolStripMenuItem = value;
-                item = _隐藏明细列表ToolStripMenuItem;
-                if (item is not null)
+                if (_隐藏明细列表ToolStripMenuItem != null)
                 {
-                    item.Click += handler;
+                    _隐藏明细列表ToolStripMenuItem.Click += 隐藏明细列表ToolStripMenuItem_Click;
                 }
             }
         }
@@ -694,8 +613,8 @@ namespace InvoiceAID
         }
 
         /// <summary>
-        /// Filter text box. TextChanged and DoubleClick are both bound to TextBox19_TextChanged, so
-        /// a double-click runs exactly the same code as an edit.
+        /// Batch-fill box of 自定义5. TextChanged and DoubleClick are both bound to
+        /// TextBox19_TextChanged, so a double-click runs exactly the same code as an edit.
         /// </summary>
         internal virtual System.Windows.Forms.TextBox TextBox19
         {
@@ -707,27 +626,16 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                // Two separate delegates are created over the same method. Because they compare
-                // equal, each -= below still removes the matching subscription of its own event.
-                var textHandler = new System.EventHandler(TextBox19_TextChanged);
-                var doubleClickHandler = new System.EventHandler(TextBox19_TextChanged);
-                var textBox = _TextBox19;
-                if (textBox is not null)
+                if (_TextBox19 != null)
                 {
-                    // Both events are removed before the swap. Removing only TextChanged would
-                    // leave the old box running the filter method on double-click.
-                    textBox.TextChanged -= textHandler;
-                    textBox.DoubleClick -= doubleClickHandler;
+                    _TextBox19.TextChanged -= TextBox19_TextChanged;
+                    _TextBox19.DoubleClick -= TextBox19_TextChanged;
                 }
-
                 _TextBox19 = value;
-                textBox = _TextBox19;
-                if (textBox is not null)
+                if (_TextBox19 != null)
                 {
-                    // The order of the two additions does not matter. They target different events
-                    // on the same box.
-                    textBox.TextChanged += textHandler;
-                    textBox.DoubleClick += doubleClickHandler;
+                    _TextBox19.TextChanged += TextBox19_TextChanged;
+                    _TextBox19.DoubleClick += TextBox19_TextChanged;
                 }
             }
         }
@@ -745,21 +653,16 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var textHandler = new System.EventHandler(TextBox18_TextChanged);
-                var doubleClickHandler = new System.EventHandler(TextBox18_TextChanged);
-                var textBox = _TextBox18;
-                if (textBox is not null)
+                if (_TextBox18 != null)
                 {
-                    textBox.TextChanged -= textHandler;
-                    textBox.DoubleClick -= doubleClickHandler;
+                    _TextBox18.TextChanged -= TextBox18_TextChanged;
+                    _TextBox18.DoubleClick -= TextBox18_TextChanged;
                 }
-
                 _TextBox18 = value;
-                textBox = _TextBox18;
-                if (textBox is not null)
+                if (_TextBox18 != null)
                 {
-                    textBox.TextChanged += textHandler;
-                    textBox.DoubleClick += doubleClickHandler;
+                    _TextBox18.TextChanged += TextBox18_TextChanged;
+                    _TextBox18.DoubleClick += TextBox18_TextChanged;
                 }
             }
         }
@@ -777,21 +680,16 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var textHandler = new System.EventHandler(TextBox17_TextChanged);
-                var doubleClickHandler = new System.EventHandler(TextBox17_TextChanged);
-                var textBox = _TextBox17;
-                if (textBox is not null)
+                if (_TextBox17 != null)
                 {
-                    textBox.TextChanged -= textHandler;
-                    textBox.DoubleClick -= doubleClickHandler;
+                    _TextBox17.TextChanged -= TextBox17_TextChanged;
+                    _TextBox17.DoubleClick -= TextBox17_TextChanged;
                 }
-
                 _TextBox17 = value;
-                textBox = _TextBox17;
-                if (textBox is not null)
+                if (_TextBox17 != null)
                 {
-                    textBox.TextChanged += textHandler;
-                    textBox.DoubleClick += doubleClickHandler;
+                    _TextBox17.TextChanged += TextBox17_TextChanged;
+                    _TextBox17.DoubleClick += TextBox17_TextChanged;
                 }
             }
         }
@@ -809,21 +707,16 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var textHandler = new System.EventHandler(TextBox16_TextChanged);
-                var doubleClickHandler = new System.EventHandler(TextBox16_TextChanged);
-                var textBox = _TextBox16;
-                if (textBox is not null)
+                if (_TextBox16 != null)
                 {
-                    textBox.TextChanged -= textHandler;
-                    textBox.DoubleClick -= doubleClickHandler;
+                    _TextBox16.TextChanged -= TextBox16_TextChanged;
+                    _TextBox16.DoubleClick -= TextBox16_TextChanged;
                 }
-
                 _TextBox16 = value;
-                textBox = _TextBox16;
-                if (textBox is not null)
+                if (_TextBox16 != null)
                 {
-                    textBox.TextChanged += textHandler;
-                    textBox.DoubleClick += doubleClickHandler;
+                    _TextBox16.TextChanged += TextBox16_TextChanged;
+                    _TextBox16.DoubleClick += TextBox16_TextChanged;
                 }
             }
         }
@@ -888,7 +781,7 @@ namespace InvoiceAID
         }
 
         /// <summary>
-        /// Same wiring as the other filter boxes: TextChanged and DoubleClick both run
+        /// Same wiring as the other batch-fill boxes: TextChanged and DoubleClick both run
         /// TextBox20_TextChanged.
         /// </summary>
         internal virtual System.Windows.Forms.TextBox TextBox20
@@ -901,21 +794,16 @@ namespace InvoiceAID
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var textHandler = new System.EventHandler(TextBox20_TextChanged);
-                var doubleClickHandler = new System.EventHandler(TextBox20_TextChanged);
-                var textBox = _TextBox20;
-                if (textBox is not null)
+                if (_TextBox20 != null)
                 {
-                    textBox.TextChanged -= textHandler;
-                    textBox.DoubleClick -= doubleClickHandler;
+                    _TextBox20.TextChanged -= TextBox20_TextChanged;
+                    _TextBox20.DoubleClick -= TextBox20_TextChanged;
                 }
-
                 _TextBox20 = value;
-                textBox = _TextBox20;
-                if (textBox is not null)
+                if (_TextBox20 != null)
                 {
-                    textBox.TextChanged += textHandler;
-                    textBox.DoubleClick += doubleClickHandler;
+                    _TextBox20.TextChanged += TextBox20_TextChanged;
+                    _TextBox20.DoubleClick += TextBox20_TextChanged;
                 }
             }
         }
