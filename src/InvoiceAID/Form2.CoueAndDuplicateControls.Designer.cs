@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace InvoiceAID
 {
 	public partial class Form2 : System.Windows.Forms.Form
