@@ -408,7 +408,6 @@ namespace InvoiceAID
             }
         }
 
-        // 菜单项已改名，处理程序沿用旧名
         internal virtual ToolStripMenuItem 关闭全部后台PDF进程ToolStripMenuItem
         {
             get { return _关闭全部后台PDF进程ToolStripMenuItem; }
